@@ -1,0 +1,35 @@
+namespace FREngine
+{
+  using System.Runtime.InteropServices;
+  using System.Runtime.CompilerServices;
+  
+  
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.TypeLibraryImp", "9.0.86.61")]
+  [System.Runtime.InteropServices.GuidAttribute("9000102C-0000-1056-976E-008048D53AE3")]
+  [ComImport()]
+  [TypeLibType(4304)]
+  public interface IDBFExportParams
+  {
+    
+    [DispId(5)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void CopyFrom([In()] [MarshalAs(UnmanagedType.Interface)] DBFExportParams From);
+
+    [DispId(6)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void SaveToFile([In()] [MarshalAs(UnmanagedType.BStr)] string Path);
+
+    [DispId(7)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void LoadFromFile([In()] [MarshalAs(UnmanagedType.BStr)] string Path);
+
+    [DispId(8)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    int SaveToMemory();
+
+    [DispId(9)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void LoadFromMemory([In()] int HGlobal);
+  }
+}

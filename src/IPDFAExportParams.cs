@@ -1,0 +1,35 @@
+namespace FREngine
+{
+  using System.Runtime.InteropServices;
+  using System.Runtime.CompilerServices;
+  
+  
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.TypeLibraryImp", "9.0.86.61")]
+  [System.Runtime.InteropServices.GuidAttribute("90001076-0000-1056-976E-008048D53AE3")]
+  [ComImport()]
+  [TypeLibType(4304)]
+  public interface IPDFAExportParams
+  {
+    
+    [DispId(11)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void CopyFrom([In()] [MarshalAs(UnmanagedType.Interface)] PDFAExportParams From);
+
+    [DispId(12)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void SaveToFile([In()] [MarshalAs(UnmanagedType.BStr)] string Path);
+
+    [DispId(13)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void LoadFromFile([In()] [MarshalAs(UnmanagedType.BStr)] string Path);
+
+    [DispId(14)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    int SaveToMemory();
+
+    [DispId(15)]
+    [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    void LoadFromMemory([In()] int HGlobal);
+  }
+}
