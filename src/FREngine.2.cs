@@ -1,6 +1,7 @@
 namespace FREngine
 {
     using System;
+    using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
     /// <summary>
@@ -95,22 +96,27 @@ namespace FREngine
     [ClassInterface((short)0), ComImport, Guid("90002046-0000-1056-976E-008048D53AE3")]
     public class BarcodeAnalysisParamsClass : IBarcodeAnalysisParams, BarcodeAnalysisParams
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] BarcodeAnalysisParams From);
         /// <summary>
         /// The HGlobal is passed as a 32-bit int, so a handle that does not fit in 32 bits cannot
         /// be passed through this signature.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern void LoadFromMemory([In] int HGlobal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
         /// <summary>
         /// The returned int is a memory handle in the same 32-bit form that LoadFromMemory accepts,
         /// so the two calls can round-trip settings through memory.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern int SaveToMemory();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
     }
@@ -134,6 +140,7 @@ namespace FREngine
     [ClassInterface((short)0), Guid("9000201B-0000-1056-976E-008048D53AE3"), ComImport]
     public class BlackSeparatorsClass : IBlackSeparators, BlackSeparators
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern BlackSeparator Item([In] int index);
@@ -157,23 +164,29 @@ namespace FREngine
     [ClassInterface((short)0), ComImport, Guid("90002002-0000-1056-976E-008048D53AE3")]
     public class BlocksCollectionClass : IBlocksCollection, BlocksCollection
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void RemoveAll();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] BlocksCollection From);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] block block);
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] Block block);
         /// <summary>
         /// Insert takes the block first and the position second, which is the reverse of the usual
         /// .NET List.Insert order.
         /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
-        public virtual extern void Insert([In, MarshalAs(UnmanagedType.Interface)] block block, [In] int index);
+        public virtual extern void Insert([In, MarshalAs(UnmanagedType.Interface)] Block block, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern void Remove([In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern block Item([In] int index);
+        public virtual extern Block Item([In] int index);
     }
 
     /// <summary>
@@ -214,16 +227,22 @@ namespace FREngine
     [ComImport, ClassInterface((short)0), Guid("90002049-0000-1056-976E-008048D53AE3")]
     public class CheckmarkBlockPropertiesClass : ICheckmarkBlockProperties, CheckmarkBlockProperties
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern void SetRect([In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         public virtual extern void LoadFromMemory([In] int HGlobal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern int SaveToMemory();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] CheckmarkBlockProperties From);
     }
@@ -236,27 +255,37 @@ namespace FREngine
     [ComImport, Guid("9000204A-0000-1056-976E-008048D53AE3"), ClassInterface((short)0)]
     public class CheckmarkGroupPropertiesClass : ICheckmarkGroupProperties, CheckmarkGroupProperties
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern void Remove([In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        public virtual extern void Insert([In, MarshalAs(UnmanagedType.Interface)] block block, [In] int index);
+        public virtual extern void Insert([In, MarshalAs(UnmanagedType.Interface)] Block block, [In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void RemoveAll();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(11)]
         public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         public virtual extern int SaveToMemory();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern block Item([In] int index);
+        public virtual extern Block Item([In] int index);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(14)]
         public virtual extern void LoadFromMemory([In] int HGlobal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(12)]
         public virtual extern void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(10)]
         public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] CheckmarkGroupProperties From);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
-        public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] block block);
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] Block block);
     }
 
     /// <summary>
@@ -273,14 +302,19 @@ namespace FREngine
     [ComImport, ClassInterface((short)0), Guid("9000202D-0000-1056-976E-008048D53AE3")]
     public class DBFExportParamsClass : IDBFExportParams, DBFExportParams
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(9)]
         public virtual extern void LoadFromMemory([In] int HGlobal);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] DBFExportParams From);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
         public virtual extern void LoadFromFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8)]
         public virtual extern int SaveToMemory();
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(6)]
         public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Path);
     }
@@ -302,30 +336,6 @@ namespace FREngine
 
     [ComVisible(false)]
     public delegate void DIDocumentAnalyzerEvents_ReportRecognizerTipEventHandler([In, MarshalAs(UnmanagedType.BStr)] string RecognizerTip, [In, Out] ref bool ShouldTerminate);
-
-    [Guid("90002074-0000-1056-976E-008048D53AE3"), ClassInterface((short)0), ComImport]
-    public class DocumentGlobalDataClass : IDocumentGlobalData, DocumentGlobalData
-    {
-        [DispId(5)]
-        [return: ComAliasName("FREngine.ParagraphRoleEnum")]
-        public virtual extern ParagraphRoleEnum GetParagraphRole([In, MarshalAs(UnmanagedType.Interface)] Paragraph Paragraph);
-        /// <summary>
-        /// Element is marshalled as IUnknown, so any COM object can be passed here; the return type
-        /// is fixed to TextStream.
-        /// </summary>
-        [DispId(4)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern TextStream FindStreamByElement([In, MarshalAs(UnmanagedType.IUnknown)] object Element);
-        [DispId(3)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern DocumentSection Item([In] int index);
-        /// <summary>
-        /// This returns the role level as a plain int and sits next to GetParagraphRole, which
-        /// returns an enum value.
-        /// </summary>
-        [DispId(6)]
-        public virtual extern int GetParagraphRoleLevel([In, MarshalAs(UnmanagedType.Interface)] Paragraph Paragraph);
-    }
 
     public enum EnhancedImageColorVarietyEnum
     {
@@ -376,11 +386,11 @@ namespace FREngine
     {
         [DispId(3)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        block Item([In] int index);
+        Block Item([In] int index);
         [DispId(4)]
-        void Insert([In, MarshalAs(UnmanagedType.Interface)] block block, [In] int index);
+        void Insert([In, MarshalAs(UnmanagedType.Interface)] Block block, [In] int index);
         [DispId(5)]
-        void Add([In, MarshalAs(UnmanagedType.Interface)] block block);
+        void Add([In, MarshalAs(UnmanagedType.Interface)] Block block);
         [DispId(6)]
         void Remove([In] int index);
         [DispId(7)]

@@ -116,6 +116,14 @@ namespace FREngine {
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class MultipageImageWriterClass : IMultipageImageWriter, MultipageImageWriter {
         
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern FREngine.IEngine Application {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+        
         /// <summary>
         /// Each call hands one Image to the writer as a COM interface, so the page is appended in
         /// call order.

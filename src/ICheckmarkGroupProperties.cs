@@ -4,7 +4,6 @@ namespace FREngine
   using System.Runtime.CompilerServices;
   
   
-  [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.TypeLibraryImp", "9.0.86.61")]
   [System.Runtime.InteropServices.GuidAttribute("90001057-0000-1056-976E-008048D53AE3")]
   [ComImport()]
@@ -15,15 +14,15 @@ namespace FREngine
     [DispId(2)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    block Item([In()] int index);
+    Block Item([In()] int index);
 
     [DispId(4)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    void Add([In()] [MarshalAs(UnmanagedType.Interface)] block block);
+    void Add([In()] [MarshalAs(UnmanagedType.Interface)] Block block);
 
     [DispId(5)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    void Insert([In()] [MarshalAs(UnmanagedType.Interface)] block block, [In()] int index);
+    void Insert([In()] [MarshalAs(UnmanagedType.Interface)] Block block, [In()] int index);
 
     [DispId(6)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -23,6 +23,6 @@ namespace FREngine
 
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void AddPage([In, MarshalAs(UnmanagedType.Interface)] IImage ImagePage);
+        void AddPage([In, MarshalAs(UnmanagedType.Interface)] Image ImagePage);
     }
 }

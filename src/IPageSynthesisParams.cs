@@ -4,7 +4,6 @@ namespace FREngine
   using System.Runtime.CompilerServices;
   
   
-  [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.TypeLibraryImp", "9.0.86.61")]
   [System.Runtime.InteropServices.GuidAttribute("90001046-0000-1056-976E-008048D53AE3")]
   [ComImport()]

@@ -185,8 +185,14 @@ namespace FREngine
 		public virtual extern void DeletePage([In, MarshalAs(UnmanagedType.Interface)] FRPage Page);
 	}
 	[ComImport, ClassInterface(ClassInterfaceType.None), Guid("1100203C-0000-1056-976E-008048D53AE3")]
-	public class ScanManagerClass : IScanManager, ScanManager
+	[ComSourceInterfaces("FREngine.DIScanManagerEvents\0FREngine.IScanManagerEvents\0")]
+	public class ScanManagerClass : IScanManager, ScanManager, DIScanManagerEvents_Event
 	{
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DIScanManagerEvents_NewImageEventHandler NewImage;
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event DIScanManagerEvents_ScanStoppedEventHandler ScanStopped;
+
 		/// <summary>
 		/// Both enum arguments are marshalled as their underlying integers. The result is a
 		/// ScanSources collection object.

@@ -36,7 +36,7 @@ namespace FREngine
     }
 
     [ComImport, Guid("100020B9-0000-1056-976E-008048D53AE3"), ClassInterface(ClassInterfaceType.None)]
-    public class listParamsClass : IListParams, listParams
+    public class listParamsClass : IListParams, ListParams
     {
         /// <summary>
         /// DispId values must match the engine's type library, since late-bound callers dispatch by
@@ -44,18 +44,18 @@ namespace FREngine
         /// </summary>
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void AddToList([In, MarshalAs(UnmanagedType.Interface)] listParams listParams);
+        public virtual extern void AddToList([In, MarshalAs(UnmanagedType.Interface)] ListParams listParams);
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RemoveFromList();
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FHidden), ClassInterface(ClassInterfaceType.None), Guid("100020CC-0000-1056-976E-008048D53AE3")]
-    public class businessCardProcessingParamsClass : IBusinessCardProcessingParams, businessCardProcessingParams
+    public class businessCardProcessingParamsClass : IBusinessCardProcessingParams, BusinessCardProcessingParams
     {
         [DispId(5)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] businessCardProcessingParams From);
+        public virtual extern void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] BusinessCardProcessingParams From);
         [DispId(6)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string Path);

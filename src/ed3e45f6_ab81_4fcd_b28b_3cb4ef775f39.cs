@@ -4,9 +4,7 @@ namespace FREngine
   using System.Runtime.CompilerServices;
   
   
-  [System.Diagnostics.DebuggerStepThroughAttribute()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.TypeLibraryImp", "9.0.86.61")]
-  [TypeLibType(16)]
   [ComVisible(false)]
   public delegate void IDocumentAnalyzerEvents_ReportRecognizedRectEventHandler([In()] int RecognitionPassNumber, [In()] int Left, [In()] int Top, [In()] int Right, [In()] int Bottom, [In()] [Out()] ref bool ShouldTerminate);
 }
