@@ -64,4 +64,98 @@ namespace EngineStandIn
     {
         public override string[] State { get { return new string[0]; } set { } }
     }
+
+    public class BarcodeAnalysisParamsStandIn : EmptySettings, BarcodeAnalysisParams
+    {
+        public void CopyFrom(BarcodeAnalysisParams From) { base.CopyFrom(From); }
+    }
+
+    public class BusinessCardProcessingParamsStandIn : EmptySettings, BusinessCardProcessingParams
+    {
+        public void CopyFrom(BusinessCardProcessingParams From) { base.CopyFrom(From); }
+    }
+
+    public class DBFExportParamsStandIn : EmptySettings, DBFExportParams
+    {
+        public void CopyFrom(DBFExportParams From) { base.CopyFrom(From); }
+    }
+
+    public class FontFormattingDetectionParamsForPageStandIn : EmptySettings, FontFormattingDetectionParamsForPage
+    {
+        public void CopyFrom(FontFormattingDetectionParamsForPage From) { base.CopyFrom(From); }
+    }
+
+    public class PDFAExportParamsStandIn : EmptySettings, PDFAExportParams
+    {
+        public void CopyFrom(PDFAExportParams From) { base.CopyFrom(From); }
+    }
+
+    public class PDFAExportParamsOldStandIn : EmptySettings, PDFAExportParamsOld
+    {
+        public void CopyFrom(PDFAExportParamsOld From) { base.CopyFrom(From); }
+    }
+
+    public class PDFExportParamsOldStandIn : EmptySettings, PDFExportParamsOld
+    {
+        public void CopyFrom(PDFExportParamsOld From) { base.CopyFrom(From); }
+    }
+
+    public class PdfExtendedParamsStandIn : EmptySettings, PdfExtendedParams
+    {
+        public void CopyFrom(PdfExtendedParams From) { base.CopyFrom(From); }
+    }
+
+    public class StraightenLinesParamsStandIn : EmptySettings, StraightenLinesParams
+    {
+        public void CopyFrom(StraightenLinesParams From) { base.CopyFrom(From); }
+    }
+
+    public class PageSynthesisParamsStandIn : Settings, PageSynthesisParams
+    {
+        readonly List<string> fontNames = new List<string>();
+
+        public override string[] State
+        {
+            get { return fontNames.ToArray(); }
+            set { fontNames.Clear(); fontNames.AddRange(value); }
+        }
+
+        public void CopyFrom(PageSynthesisParams From) { base.CopyFrom(From); }
+
+        public string GetRecognizedTextFontName(int FontNumber)
+        {
+            if (FontNumber < 0 || FontNumber >= fontNames.Count) throw new System.ArgumentOutOfRangeException("FontNumber");
+            return fontNames[FontNumber];
+        }
+
+        public void AddRecognizedTextFontName(string Value) { fontNames.Add(Value); }
+
+        public void CleanRecognizedTextFontNames() { fontNames.Clear(); }
+    }
+
+    public class CheckmarkBlockPropertiesStandIn : Settings, CheckmarkBlockProperties
+    {
+        public override string[] State { get; set; } = new string[0];
+
+        public void CopyFrom(CheckmarkBlockProperties From) { base.CopyFrom(From); }
+
+        public void SetRect(int Left, int Top, int Right, int Bottom) { State = new[] { string.Join(" ", Left, Top, Right, Bottom) }; }
+    }
+
+    public class LayoutStandIn : Settings11, Layout
+    {
+        public override string[] State { get { return new string[0]; } set { } }
+
+        public void CopyFrom(Layout From) { base.CopyFrom(From); }
+
+        /// <summary>The layout holds no blocks that a caller could have put in it: nothing to clean.</summary>
+        public void Clean() { }
+
+        public FRRectangles GetImageRects(ObjectsExtractionParams ExtractionParams) { return new Rectangles(); }
+    }
+
+    /// <summary>The image rectangles of a layout: none, as nothing recognized any.</summary>
+    public class Rectangles : FRRectangles
+    {
+    }
 }
