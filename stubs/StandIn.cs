@@ -20,15 +20,19 @@ namespace EngineStandIn
         /// <summary>Makes every creatable coclass of the library answer with its stand-in.</summary>
         public static void Register()
         {
-            if (classes != null) return;
-            classes = new Dictionary<Guid, Type>();
-            foreach (var type in typeof(StandIn).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract))
-                foreach (var i in type.GetInterfaces())
-                {
-                    var coclass = (CoClassAttribute)Attribute.GetCustomAttribute(i, typeof(CoClassAttribute), false);
-                    if (coclass != null) classes[coclass.CoClass.GUID] = type;
-                }
-            RegisterClassFactory(factory);
+            lock (factory)
+            {
+                if (classes != null) return;
+                var found = new Dictionary<Guid, Type>();
+                foreach (var type in typeof(StandIn).Assembly.GetTypes().Where(t => t.IsClass && !t.IsAbstract))
+                    foreach (var i in type.GetInterfaces())
+                    {
+                        var coclass = (CoClassAttribute)Attribute.GetCustomAttribute(i, typeof(CoClassAttribute), false);
+                        if (coclass != null) found[coclass.CoClass.GUID] = type;
+                    }
+                classes = found;
+                RegisterClassFactory(factory);
+            }
         }
 
         static int Create(ref Guid clsid, ref Guid iid, out IntPtr ppv)
