@@ -34,7 +34,7 @@ namespace EngineStandIn
         readonly List<BackgroundLayer> layers = new List<BackgroundLayer>();
         readonly List<BlackSeparator> separators = new List<BlackSeparator>();
 
-        public Engine Application { get { return null; } }
+        public Engine Application { get { return EngineApplication.Instance; } }
 
         public RunningTitle CreateRunningTitle(bool CreateHeader)
         {
@@ -76,7 +76,7 @@ namespace EngineStandIn
 
     public class PageStreamStandIn : Recognized<PageElement>, PageStream, IPageElements
     {
-        public Engine Application { get { return null; } }
+        public Engine Application { get { return EngineApplication.Instance; } }
     }
 
     /// <summary>An element's kind is what recognition found; one a caller creates has none, so no view answers.</summary>

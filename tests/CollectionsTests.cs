@@ -69,6 +69,7 @@ namespace FREngine.Tests
                 { new FuzzyStringsCollectionClass(), () => new Fuzzy() },
                 { new BlocksCollectionClass(), () => new BlockClass() },
                 { new CheckmarkGroupPropertiesClass(), () => new BlockClass() },
+                { new BusinessCardsCollectionClass(), () => new BusinessCardClass() },
             };
             foreach (var entry in collections)
             {

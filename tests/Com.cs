@@ -9,5 +9,13 @@ namespace FREngine.Tests
         public static bool Same(object a, object b) { return Marshal.GetIUnknownForObject(a) == Marshal.GetIUnknownForObject(b); }
 
         public static bool Same(object[] a, object[] b) { return a.Length == b.Length && a.Zip(b, Same).All(same => same); }
+
+        /// <summary>The stand-in object behind a COM object of the library's classes.</summary>
+        public static T Behind<T>(object comObject)
+        {
+            var unknown = Marshal.GetIUnknownForObject(comObject);
+            try { return (T)Marshal.GetObjectForIUnknown(unknown); }
+            finally { Marshal.Release(unknown); }
+        }
     }
 }

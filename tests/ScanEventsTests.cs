@@ -20,7 +20,7 @@ namespace FREngine.Tests
         public ScanEventsTests()
         {
             StandIn.Register();
-            manager = MultipageImageWriterTests.Behind<ScanManager>(new ScanManagerClass());
+            manager = Com.Behind<ScanManager>(new ScanManagerClass());
             scanner = manager.FindScanSources(0, 0).Item(0);
         }
 
@@ -45,7 +45,7 @@ namespace FREngine.Tests
             var iid = ((ComEventInterfaceAttribute)eventInterface.GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0]).SourceInterface.GUID;
             IConnectionPoint wrapper;
             ((IConnectionPointContainer)manager).FindConnectionPoint(ref iid, out wrapper);
-            var point = MultipageImageWriterTests.Behind<object>(wrapper);
+            var point = Com.Behind<object>(wrapper);
             Marshal.ReleaseComObject(wrapper);
             return point;
         }
