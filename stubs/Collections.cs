@@ -6,6 +6,16 @@ namespace EngineStandIn
     using System.Collections.Generic;
     using FREngine;
 
+    static class Positions
+    {
+        /// <summary>The item at index; a bad index is a COM error.</summary>
+        internal static T At<T>(this List<T> list, int index)
+        {
+            if (index < 0 || index >= list.Count) throw new ArgumentOutOfRangeException("Index");
+            return list[index];
+        }
+    }
+
     /// <summary>The collections whose Insert takes the value first, then the index.</summary>
     public class Collection<T>
     {
@@ -95,11 +105,7 @@ namespace EngineStandIn
 
         public void RemoveAll() { positions.Clear(); alignments.Clear(); }
 
-        public ParagraphTabAlignmentEnum get_Alignment(int index)
-        {
-            if (index < 0 || index >= alignments.Count) throw new ArgumentOutOfRangeException("index");
-            return alignments[index];
-        }
+        public ParagraphTabAlignmentEnum get_Alignment(int index) { return alignments.At(index); }
 
         public void set_Alignment(int index, ParagraphTabAlignmentEnum Result) { get_Alignment(index); alignments[index] = Result; }
     }

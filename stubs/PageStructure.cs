@@ -10,16 +10,6 @@ namespace EngineStandIn
     using System.Collections.Generic;
     using FREngine;
 
-    static class Positions
-    {
-        /// <summary>The item at index; a bad index is a COM error.</summary>
-        internal static T At<T>(this List<T> list, int index)
-        {
-            if (index < 0 || index >= list.Count) throw new ArgumentOutOfRangeException("Index");
-            return list[index];
-        }
-    }
-
     /// <summary>A collection that only recognition fills: here it holds nothing.</summary>
     public abstract class Recognized<T>
     {

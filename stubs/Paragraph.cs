@@ -120,9 +120,7 @@ namespace EngineStandIn
         /// <summary>Bookmarks in the order of their first character.</summary>
         public string get_Bookmark(int Index)
         {
-            var names = cells.SelectMany(c => c.Bookmarks).Distinct().ToList();
-            if (Index < 0 || Index >= names.Count) throw new ArgumentOutOfRangeException("Index");
-            return names[Index];
+            return cells.SelectMany(c => c.Bookmarks).Distinct().ToList().At(Index);
         }
 
         /// <summary>A name marks one range: setting it again moves it.</summary>

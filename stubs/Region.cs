@@ -23,17 +23,11 @@ namespace EngineStandIn
 
         public void MakeEmpty() { Rects.Clear(); }
 
-        int[] Rect(int index)
-        {
-            if (index < 0 || index >= Rects.Count) throw new ArgumentOutOfRangeException("Index");
-            return Rects[index];
-        }
+        public int get_Top(int Index) { return Rects.At(Index)[1]; }
 
-        public int get_Top(int Index) { return Rect(Index)[1]; }
+        public int get_Right(int Index) { return Rects.At(Index)[2]; }
 
-        public int get_Right(int Index) { return Rect(Index)[2]; }
-
-        public int get_Bottom(int Index) { return Rect(Index)[3]; }
+        public int get_Bottom(int Index) { return Rects.At(Index)[3]; }
 
         public bool IsPointInRegion(int X, int Y) { return Rects.Any(r => r[0] <= X && X < r[2] && r[1] <= Y && Y < r[3]); }
 

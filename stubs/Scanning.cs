@@ -155,11 +155,7 @@ namespace EngineStandIn
 
         public IEnumerator GetEnumerator() { return Sources.GetEnumerator(); }
 
-        public ScanSource Item(int Index)
-        {
-            if (Index < 0 || Index >= Sources.Count) throw new ArgumentOutOfRangeException("Index");
-            return Sources[Index];
-        }
+        public ScanSource Item(int Index) { return Sources.At(Index); }
     }
 
     /// <summary>The paths of the files a scan wrote.</summary>

@@ -122,11 +122,7 @@ namespace EngineStandIn
 
         public void CopyFrom(PageSynthesisParams From) { base.CopyFrom(From); }
 
-        public string GetRecognizedTextFontName(int FontNumber)
-        {
-            if (FontNumber < 0 || FontNumber >= fontNames.Count) throw new System.ArgumentOutOfRangeException("FontNumber");
-            return fontNames[FontNumber];
-        }
+        public string GetRecognizedTextFontName(int FontNumber) { return fontNames.At(FontNumber); }
 
         public void AddRecognizedTextFontName(string Value) { fontNames.Add(Value); }
 
