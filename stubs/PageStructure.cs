@@ -1,8 +1,8 @@
 // Stand-in for the engine's document and page structure. What a caller adds (background layers,
 // black separators, running titles, the pages of a running title series) is kept in call order and
 // addressed by position. What only recognition finds (page elements and their kinds, sections, lines,
-// split regions, captions, variants, series, footnotes) this stand-in never has: those collections are
-// empty and every index into them is out of range.
+// split regions, captions, black separator lists, variants, series, footnotes) this stand-in never
+// has: those collections are empty and every index into them is out of range.
 namespace EngineStandIn
 {
     using System;
@@ -89,6 +89,8 @@ namespace EngineStandIn
     public class ParagraphLinesStandIn : Recognized<ParagraphLine>, ParagraphLines { }
 
     public class CaptionsStandIn : Recognized<Caption>, Captions { }
+
+    public class BlackSeparatorsStandIn : Recognized<BlackSeparator>, BlackSeparators { }
 
     public class CharacterRecognitionVariantsStandIn : Recognized<CharacterRecognitionVariant>, CharacterRecognitionVariants { }
 

@@ -56,6 +56,7 @@ namespace FREngine.Tests
             var outOfRange = new Action[]
             {
                 () => new CaptionsClass().Item(0),
+                () => new BlackSeparatorsClass().Item(0),
                 () => new CharacterRecognitionVariantsClass().Item(0),
                 () => new SplitRegionsClass().GetSourcePageIndex(0),
                 () => new ParagraphLinesClass().Item(0),
