@@ -26,7 +26,7 @@ namespace EngineStandIn
             if (index < 0 || index >= count) throw new ArgumentOutOfRangeException("Index");
         }
 
-        public T Item(int Index) { Check(Index, Items.Count); return Items[Index]; }
+        public T Item(int Index) { return Items.At(Index); }
 
         public void Insert(T Value, int Index) { Check(Index, Items.Count + 1); Items.Insert(Index, Value); }
 
