@@ -7,7 +7,7 @@ namespace FREngine
     /// COM resolves this interface by its GUID, and declaration order fixes vtable slots, so
     /// neither may change.
     /// </summary>
-    [Guid("1200105D-0000-1056-976E-008048D53AE3")]
+    [Guid("100010B9-0000-1056-976E-008048D53AE3")]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IListParams

@@ -9,7 +9,7 @@ namespace FREngine
     /// </summary>
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    [Guid("1200105E-0000-1056-976E-008048D53AE3")]
+    [Guid("11001029-0000-1056-976E-008048D53AE3")]
     public interface IMultipageImageWriter
     {
         [DispId(1)]

@@ -17,11 +17,11 @@ namespace FREngine
         public uint cLocks;
         public IntPtr pvData;
         /// <summary>
-        /// rgsabound holds one tagSAFEARRAYBOUND per dimension, cDims entries in all, so a raw
-        /// IntPtr is used because the count is only known at run time.
+        /// rgsabound holds one tagSAFEARRAYBOUND per dimension, cDims entries in all, inline; the
+        /// first is declared here, the others follow it because the count is only known at run time.
         /// </summary>
         [ComConversionLoss()]
-        public IntPtr rgsabound;
+        public tagSAFEARRAYBOUND rgsabound;
     }
 
     /// <summary>

@@ -148,7 +148,7 @@ namespace FREngine
     public interface LongsCollection : ILongsCollection {}
     [ComImport, Guid("1100109C-0000-1056-976E-008048D53AE3"), CoClass(typeof(MainTextClass))]
     public interface MainText : IMainText {}
-    [ComImport, Guid("1200105E-0000-1056-976E-008048D53AE3"), CoClass(typeof(MultipageImageWriterClass))]
+    [ComImport, Guid("11001029-0000-1056-976E-008048D53AE3"), CoClass(typeof(MultipageImageWriterClass))]
     public interface MultipageImageWriter : IMultipageImageWriter {}
     [ComImport, Guid("90001076-0000-1056-976E-008048D53AE3"), CoClass(typeof(PDFAExportParamsClass))]
     public interface PDFAExportParams : IPDFAExportParams {}
@@ -200,7 +200,7 @@ namespace FREngine
     public interface SplitRegions : ISplitRegions {}
     [ComImport, Guid("90001068-0000-1056-976E-008048D53AE3"), CoClass(typeof(StraightenLinesParamsClass))]
     public interface StraightenLinesParams : IStraightenLinesParams {}
-    [ComImport, Guid("1200105D-0000-1056-976E-008048D53AE3"), CoClass(typeof(listParamsClass))]
+    [ComImport, Guid("100010B9-0000-1056-976E-008048D53AE3"), CoClass(typeof(listParamsClass))]
     public interface ListParams : IListParams {}
 
     // Settings objects of the engine that no class of this library creates.
