@@ -241,12 +241,9 @@ namespace FREngine {
         /// Building a provider therefore never touches the connection point.
         /// </summary>
         private void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            // This id selects which connection point the container returns. Changing any byte
-            // makes FindConnectionPoint fail or attach the sinks to another interface.
-            global::System.Guid g = new global::System.Guid(new byte[16] { 68, 16, 0, 16, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            // The sinks' interface id selects which connection point the container returns.
+            global::System.Guid g = typeof(global::FREngine.DIScanManagerEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             // The list is created only here, right after the connection point is set. That keeps
             // the two fields null or non-null together.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
@@ -268,11 +265,9 @@ namespace FREngine {
                         this.Init();
                     }
                     global::FREngine.DIScanManagerEvents_SinkHelper sinkHelper = new global::FREngine.DIScanManagerEvents_SinkHelper();
-                    int cookie = 0;
                     // Advise runs before the helper is stored. If it throws, the list is left
                     // unchanged and no cookie is recorded.
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_NewImageDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -334,9 +329,7 @@ namespace FREngine {
                         this.Init();
                     }
                     global::FREngine.DIScanManagerEvents_SinkHelper sinkHelper = new global::FREngine.DIScanManagerEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ScanStoppedDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -438,12 +431,10 @@ namespace FREngine {
         private global::System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
         private void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = default(global::System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            // This id selects this provider's connection point. It has to stay distinct from the
+            // The sinks' interface id selects this provider's connection point, distinct from the
             // one in DIScanManagerEvents_EventProvider.Init.
-            global::System.Guid g = new global::System.Guid(new byte[16] { 69, 16, 0, 16, 0, 0, 86, 16, 151, 110, 0, 128, 72, 213, 58, 227 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            global::System.Guid g = typeof(global::FREngine.IScanManagerEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -461,9 +452,7 @@ namespace FREngine {
                         this.Init();
                     }
                     global::FREngine.IScanManagerEvents_SinkHelper sinkHelper = new global::FREngine.IScanManagerEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_NewImageDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -515,9 +504,7 @@ namespace FREngine {
                         this.Init();
                     }
                     global::FREngine.IScanManagerEvents_SinkHelper sinkHelper = new global::FREngine.IScanManagerEvents_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ScanStoppedDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
