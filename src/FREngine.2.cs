@@ -89,11 +89,11 @@ namespace FREngine
     }
 
     /// <summary>
-    /// ClassInterface value 0 means no class interface is generated, so callers reach members only
+    /// ClassInterfaceType.None means no class interface is generated, so callers reach members only
     /// through the implemented interfaces, and every DispId here must match the one declared on
     /// IBarcodeAnalysisParams.
     /// </summary>
-    [ClassInterface((short)0), ComImport, Guid("90002046-0000-1056-976E-008048D53AE3")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("90002046-0000-1056-976E-008048D53AE3")]
     public class BarcodeAnalysisParamsClass : IBarcodeAnalysisParams, BarcodeAnalysisParams
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -137,7 +137,7 @@ namespace FREngine
         BST_Dotted
     }
 
-    [ClassInterface((short)0), Guid("9000201B-0000-1056-976E-008048D53AE3"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), Guid("9000201B-0000-1056-976E-008048D53AE3"), ComImport]
     public class BlackSeparatorsClass : IBlackSeparators, BlackSeparators
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -161,7 +161,7 @@ namespace FREngine
     /// DispIds follow the engine's type library rather than the order of members in this class, so
     /// moving members is harmless but changing a DispId breaks late-bound calls.
     /// </summary>
-    [ClassInterface((short)0), ComImport, Guid("90002002-0000-1056-976E-008048D53AE3")]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("90002002-0000-1056-976E-008048D53AE3")]
     public class BlocksCollectionClass : IBlocksCollection, BlocksCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -224,7 +224,7 @@ namespace FREngine
     /// SetRect takes the four edges in the order left, top, right, bottom as integers, not a
     /// position plus a width and height.
     /// </summary>
-    [ComImport, ClassInterface((short)0), Guid("90002049-0000-1056-976E-008048D53AE3")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("90002049-0000-1056-976E-008048D53AE3")]
     public class CheckmarkBlockPropertiesClass : ICheckmarkBlockProperties, CheckmarkBlockProperties
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -252,7 +252,7 @@ namespace FREngine
     /// DispIds (2, 4, 5, 6 and 7 for the collection part) are not the same as those in
     /// BlocksCollectionClass.
     /// </summary>
-    [ComImport, Guid("9000204A-0000-1056-976E-008048D53AE3"), ClassInterface((short)0)]
+    [ComImport, Guid("9000204A-0000-1056-976E-008048D53AE3"), ClassInterface(ClassInterfaceType.None)]
     public class CheckmarkGroupPropertiesClass : ICheckmarkGroupProperties, CheckmarkGroupProperties
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -299,7 +299,7 @@ namespace FREngine
         CPT_ISO
     }
 
-    [ComImport, ClassInterface((short)0), Guid("9000202D-0000-1056-976E-008048D53AE3")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9000202D-0000-1056-976E-008048D53AE3")]
     public class DBFExportParamsClass : IDBFExportParams, DBFExportParams
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -350,11 +350,11 @@ namespace FREngine
     }
 
     /// <summary>
-    /// TypeLibType 0x10d0 and 0x10c0 are type-library flag sets for these interfaces; the
+    /// The TypeLibType flags are copied from the type library for these interfaces; the
     /// declaration order of their methods has to follow the type library's layout for direct calls
     /// to land on the right entries.
     /// </summary>
-    [Guid("90001052-0000-1056-976E-008048D53AE3"), ComImport, TypeLibType((short)0x10d0)]
+    [Guid("90001052-0000-1056-976E-008048D53AE3"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBarcodeAnalysisParams
     {
         [DispId(4)]
@@ -369,7 +369,7 @@ namespace FREngine
         void LoadFromMemory([In] int HGlobal);
     }
 
-    [TypeLibType((short)0x10d0), Guid("9000101A-0000-1056-976E-008048D53AE3"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("9000101A-0000-1056-976E-008048D53AE3"), ComImport]
     public interface IBlackSeparators
     {
         [DispId(3)]
@@ -378,10 +378,10 @@ namespace FREngine
     }
 
     /// <summary>
-    /// This interface uses a different TypeLibType value (0x10c0) from the others, so the
-    /// type-library flags it copies should not be made the same as theirs.
+    /// This interface lacks the FHidden flag that the others carry, so the type-library flags it
+    /// copies should not be made the same as theirs.
     /// </summary>
-    [TypeLibType((short)0x10c0), ComImport, Guid("90001002-0000-1056-976E-008048D53AE3")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, Guid("90001002-0000-1056-976E-008048D53AE3")]
     public interface IBlocksCollection
     {
         [DispId(3)]
@@ -399,7 +399,7 @@ namespace FREngine
         void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] BlocksCollection From);
     }
 
-    [TypeLibType((short)0x10d0), Guid("90001056-0000-1056-976E-008048D53AE3"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("90001056-0000-1056-976E-008048D53AE3"), ComImport]
     public interface ICheckmarkBlockProperties
     {
         [DispId(8)]

@@ -7,7 +7,7 @@ namespace FREngine
   [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.TypeLibraryImp", "9.0.86.61")]
   [System.Runtime.InteropServices.GuidAttribute("9000102C-0000-1056-976E-008048D53AE3")]
   [ComImport()]
-  [TypeLibType(4304)]
+  [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   public interface IDBFExportParams
   {
     

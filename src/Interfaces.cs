@@ -6,7 +6,7 @@ namespace FREngine
 
     // The default interfaces of the coclasses: each holds the members its class implements, with the
     // same DispIds and in the same order, which is the vtable order.
-    [ComImport, Guid("11001001-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001001-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ILayout
     {
         [DispId(8)]
@@ -28,7 +28,7 @@ namespace FREngine
         FRRectangles GetImageRects([In] [Optional] [MarshalAs(UnmanagedType.Interface)] ObjectsExtractionParams ExtractionParams);
     }
 
-    [ComImport, Guid("110010AD-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010AD-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IList
     {
         [DispId(1)]
@@ -44,7 +44,7 @@ namespace FREngine
         ListLevel AddNew();
     }
 
-    [ComImport, Guid("1100109C-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100109C-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMainText
     {
         [SpecialName]
@@ -59,7 +59,7 @@ namespace FREngine
         void RemoveColumn([In] int Index);
     }
 
-    [ComImport, Guid("11001089-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001089-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPageElement
     {
         [DispId(3)]
@@ -76,7 +76,7 @@ namespace FREngine
         TextBarcode GetAsBarcode();
     }
 
-    [ComImport, Guid("11001092-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001092-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPageSections
     {
         [DispId(1)]
@@ -89,12 +89,12 @@ namespace FREngine
         void DeleteAll();
     }
 
-    [ComImport, Guid("11001096-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001096-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPageStream
     {
     }
 
-    [ComImport, Guid("11001094-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001094-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPageStructure
     {
         [DispId(8)]
@@ -122,7 +122,7 @@ namespace FREngine
         void RemoveBlackSeparator([In] int Position);
     }
 
-    [ComImport, Guid("11001014-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001014-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParagraph
     {
         [DispId(13)]
@@ -173,7 +173,7 @@ namespace FREngine
         void InsertTab([In] int Position, [In] [MarshalAs(UnmanagedType.Interface)] TabPosition Tabulation, [In] [MarshalAs(UnmanagedType.Interface)] CharParams CharParams);
     }
 
-    [ComImport, Guid("11001018-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001018-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParagraphLines
     {
         [DispId(1)]
@@ -184,14 +184,14 @@ namespace FREngine
         ParagraphLine Item([In] int Index);
     }
 
-    [ComImport, Guid("110010AB-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010AB-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParagraphStyle
     {
         [DispId(7)]
         void CopyFrom([In] [MarshalAs(UnmanagedType.Interface)] ParagraphStyle From);
     }
 
-    [ComImport, Guid("11001013-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001013-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IParagraphs
     {
         [DispId(1)]
@@ -204,7 +204,7 @@ namespace FREngine
         int IndexOf([In] [MarshalAs(UnmanagedType.Interface)] Paragraph Paragraph);
     }
 
-    [ComImport, Guid("11001023-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001023-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IRegion
     {
         [DispId(2)]
@@ -242,7 +242,7 @@ namespace FREngine
         bool HasIntersectionWithRect([In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
     }
 
-    [ComImport, Guid("110010D0-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010D0-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IRegionsCollection
     {
         [DispId(1)]
@@ -261,7 +261,7 @@ namespace FREngine
         void DeleteAll();
     }
 
-    [ComImport, Guid("1100109E-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100109E-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IRunningTitleSeriesArray
     {
         [DispId(1)]
@@ -272,7 +272,7 @@ namespace FREngine
         RunningTitleSeries Item([In] int Index);
     }
 
-    [ComImport, Guid("11001098-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001098-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IRunningTitleSeries
     {
         [DispId(5)]
@@ -302,7 +302,7 @@ namespace FREngine
         void DeletePage([In, MarshalAs(UnmanagedType.Interface)] FRPage Page);
     }
 
-    [ComImport, Guid("1100103C-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100103C-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScanManager
     {
         [DispId(3)]
@@ -312,7 +312,7 @@ namespace FREngine
         void PumpMessages();
     }
 
-    [ComImport, Guid("11001102-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001102-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScanSource
     {
         [DispId(10)]
@@ -326,7 +326,7 @@ namespace FREngine
         void ResetSettings();
     }
 
-    [ComImport, Guid("11001103-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001103-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IScanSources
     {
         [DispId(1)]
@@ -337,7 +337,7 @@ namespace FREngine
         ScanSource Item([In] int Index);
     }
 
-    [ComImport, Guid("1100101C-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100101C-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISeparatorBlock
     {
         [DispId(10)]
@@ -376,7 +376,7 @@ namespace FREngine
         void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] SeparatorBlock From);
     }
 
-    [ComImport, Guid("1100101B-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100101B-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISeparatorGroup
     {
         [DispId(10)]
@@ -429,7 +429,7 @@ namespace FREngine
         SeparatorBlock AddNew([In] int Position, [In, MarshalAs(UnmanagedType.Interface), Optional] Region BlockRegion);
     }
 
-    [ComImport, Guid("110010F3-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010F3-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ISplitRegions
     {
         [DispId(1)]
@@ -442,7 +442,7 @@ namespace FREngine
         int GetSourcePageIndex([In] int Index);
     }
 
-    [ComImport, Guid("10001100-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("10001100-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ILayoutsCollection
     {
         [DispId(3)]
@@ -460,7 +460,7 @@ namespace FREngine
         void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] LayoutsCollection From);
     }
 
-    [ComImport, Guid("10001036-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("10001036-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ILongsCollection
     {
         [DispId(3)]
@@ -477,7 +477,7 @@ namespace FREngine
         void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] LongsCollection From);
     }
 
-    [ComImport, Guid("1100100E-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100100E-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBaseLanguages
     {
         [DispId(1)]
@@ -495,7 +495,7 @@ namespace FREngine
         BaseLanguage AddNew();
     }
 
-    [ComImport, Guid("110010C3-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010C3-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBatchProcessor
     {
         [DispId(2)]
@@ -509,7 +509,7 @@ namespace FREngine
         void StartEx([In, MarshalAs(UnmanagedType.Interface)] IImageSourceEx ImageSource, [In, Optional, MarshalAs(UnmanagedType.Interface)] IAsyncProcessingCallback ProcessingCallback, [In, Optional, MarshalAs(UnmanagedType.Interface)] PrepareImageMode OpeningParams, [In, Optional, MarshalAs(UnmanagedType.Interface)] PageProcessingParams ProcessingParams, [In, Optional, MarshalAs(UnmanagedType.Interface)] PageSplittingParams PageSplittingParams);
     }
 
-    [ComImport, Guid("110010CF-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010CF-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBusinessCards
     {
         [DispId(1)]
@@ -520,7 +520,7 @@ namespace FREngine
         BusinessCard Item([In] int Index);
     }
 
-    [ComImport, Guid("110010B8-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010B8-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICaptions
     {
         [DispId(1)]
@@ -531,7 +531,7 @@ namespace FREngine
         Caption Item([In] int Index);
     }
 
-    [ComImport, Guid("1100105D-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100105D-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICharacterRecognitionVariants
     {
         [DispId(1)]
@@ -542,7 +542,7 @@ namespace FREngine
         CharacterRecognitionVariant Item([In] int Index);
     }
 
-    [ComImport, Guid("11001003-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001003-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBlock
     {
         [DispId(20)]
@@ -579,7 +579,7 @@ namespace FREngine
         void Move([In] int DeltaX, [In] int DeltaY);
     }
 
-    [ComImport, Guid("110010CD-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010CD-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBusinessCard
     {
         [SpecialName]
@@ -594,7 +594,7 @@ namespace FREngine
         void ExportToVCard([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
-    [ComImport, Guid("110010CE-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010CE-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBusinessCardField
     {
         [DispId(7)]
@@ -605,7 +605,7 @@ namespace FREngine
         BusinessCardFieldComponent FindComponent([In] BusinessCardFieldComponentTypeEnum Type);
     }
 
-    [ComImport, Guid("110010D1-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010D1-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBusinessCardFieldComponent
     {
         [DispId(4)]
@@ -613,7 +613,7 @@ namespace FREngine
         CharParams GetCharParams([In] int Position);
     }
 
-    [ComImport, Guid("11001016-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001016-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICharParams
     {
         [DispId(12)]
@@ -624,7 +624,7 @@ namespace FREngine
         void SetRect([In] int Left, [In] int Top, [In] int Right, [In] int Bottom);
     }
 
-    [ComImport, Guid("11001049-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001049-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICheckmarkBlock
     {
         [DispId(20)]
@@ -663,7 +663,7 @@ namespace FREngine
         void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] CheckmarkBlock From);
     }
 
-    [ComImport, Guid("1100104A-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("1100104A-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface ICheckmarkGroup
     {
         [DispId(1)]
@@ -717,7 +717,7 @@ namespace FREngine
         CheckmarkBlock AddNew([In] int Position, [In, Optional, MarshalAs(UnmanagedType.Interface)] Region BlockRegion);
     }
 
-    [ComImport, Guid("110010A7-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("110010A7-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IDocumentStructure
     {
         [DispId(7)]

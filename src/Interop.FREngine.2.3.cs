@@ -17,7 +17,7 @@ namespace FREngine
     /// added or removed here. The flags mark the interface as dual, non-extensible and
     /// dispatchable, so callers can bind early or late.
     /// </summary>
-    [ComImport(), Guid("100010dc-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("100010dc-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IFontFormattingDetectionParamsForPage
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace FREngine
     /// Insert, Add, Remove, RemoveAll, CopyFrom at DispIds 3 to 8. The gap before 3 is part of the
     /// engine's dispatch numbering.
     /// </summary>
-    [ComImport(), Guid("10001074-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("10001074-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IFuzzyStringsCollection
     {
         /// <summary>
@@ -76,7 +76,7 @@ namespace FREngine
         void CopyFrom([In, MarshalAs(UnmanagedType.Interface)] FuzzyStringsCollection From);
     }
 
-    [ComImport(), Guid("10001038-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("10001038-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IImageDocumentsCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -99,7 +99,7 @@ namespace FREngine
     /// 16 rather than 2. These numbers must stay as declared even though the lower ones are not
     /// used here.
     /// </summary>
-    [ComImport(), Guid("10001076-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("10001076-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPDFAExportParamsOld
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
@@ -114,7 +114,7 @@ namespace FREngine
         void LoadFromMemory([In] int HGlobal);
     }
 
-    [ComImport(), Guid("1000102e-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("1000102e-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPDFExportParamsOld
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(16)]
@@ -133,7 +133,7 @@ namespace FREngine
     /// Read-only view of page streams. It exposes only the owning engine and indexed access, with
     /// no methods to change the contents.
     /// </summary>
-    [ComImport(), Guid("100010b4-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("100010b4-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPageStreams
     {
         /// <summary>
@@ -152,7 +152,7 @@ namespace FREngine
         PageStream Item([In] int Index);
     }
 
-    [ComImport(), Guid("100010d8-0000-1056-976e-008048d53ae3"), TypeLibType((short)4288)]
+    [ComImport(), Guid("100010d8-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPdfExtendedParams
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
@@ -171,7 +171,7 @@ namespace FREngine
     /// Event sink declared as IUnknown-based rather than dual, so calls go through vtable slots
     /// only. This is why the members carry no DispIds, and their order is the whole contract.
     /// </summary>
-    [ComImport(), Guid("10001045-0000-1056-976e-008048d53ae3"), TypeLibType((short)256), InterfaceType((short)1)]
+    [ComImport(), Guid("10001045-0000-1056-976e-008048d53ae3"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IScanManagerEvents
     {
         /// <summary>
@@ -198,7 +198,7 @@ namespace FREngine
     /// Creatable coclass. ClassInterface None means COM sees only the interfaces listed here, so
     /// the methods below must repeat the interface's DispIds and signatures exactly.
     /// </summary>
-    [ComImport(), Guid("10002037-0000-1056-976e-008048d53ae3"), ClassInterface((short)0)]
+    [ComImport(), Guid("10002037-0000-1056-976e-008048d53ae3"), ClassInterface(ClassInterfaceType.None)]
     public class ImageDocumentsCollectionClass : IImageDocumentsCollection, ImageDocumentsCollection
     {
         /// <summary>
@@ -268,7 +268,7 @@ namespace FREngine
     /// Same member layout as the image-document collection, but for Layout items. Only the item
     /// type differs.
     /// </summary>
-    [ComImport(), Guid("10002038-0000-1056-976e-008048d53ae3"), ClassInterface((short)0)]
+    [ComImport(), Guid("10002038-0000-1056-976e-008048d53ae3"), ClassInterface(ClassInterfaceType.None)]
     public class LayoutsCollectionClass : ILayoutsCollection, LayoutsCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -290,7 +290,7 @@ namespace FREngine
     /// Holds plain 32-bit integers, so Item, Insert and Add pass values directly with no interface
     /// marshalling. CopyFrom still takes a collection object.
     /// </summary>
-    [ComImport(), Guid("10002036-0000-1056-976e-008048d53ae3"), ClassInterface((short)0)]
+    [ComImport(), Guid("10002036-0000-1056-976e-008048d53ae3"), ClassInterface(ClassInterfaceType.None)]
     public class LongsCollectionClass : ILongsCollection, LongsCollection
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
@@ -331,7 +331,7 @@ namespace FREngine
     /// <summary>
     /// Parameters for PDF/A export.
     /// </summary>
-    [ComImport(), Guid("10002065-0000-1056-976e-008048d53ae3"), ClassInterface((short)0)]
+    [ComImport(), Guid("10002065-0000-1056-976e-008048d53ae3"), ClassInterface(ClassInterfaceType.None)]
     public class PDFAExportParamsOldClass : IPDFAExportParamsOld, PDFAExportParamsOld
     {
         /// <summary>

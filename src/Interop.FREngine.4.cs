@@ -1,11 +1,10 @@
 namespace FREngine {
     /// <summary>
-    /// COM interface for the business-card processing settings. TypeLibType 4304 combines the dual,
-    /// nonextensible, dispatchable and hidden flags. Because of ComImport, the order of the methods
-    /// below is the vtable order, so inserting or reordering members sends calls to the wrong
-    /// slots.
+    /// COM interface for the business-card processing settings. Because of ComImport, the order of
+    /// the methods below is the vtable order, so inserting or reordering members sends calls to the
+    /// wrong slots.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("100010E6-0000-1056-976E-008048D53AE3")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IBusinessCardProcessingParams {
@@ -13,15 +12,15 @@ namespace FREngine {
         /// The DispIds here must match those on BusinessCardProcessingParamsClass. Late-bound
         /// callers reach the methods by these numbers, not by name.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCardProcessingParams From);
         
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SaveToFile([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
         
-        [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LoadFromFile([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
         
@@ -29,14 +28,14 @@ namespace FREngine {
         /// The handle comes back as a plain int. Ownership and freeing of the memory behind it are
         /// decided by the engine, not by this wrapper.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispId(8)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int SaveToMemory();
         
         /// <summary>
         /// HGlobal is taken as an int, in the same form SaveToMemory returns.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(9)))]
+        [global::System.Runtime.InteropServices.DispId(9)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void LoadFromMemory([global::System.Runtime.InteropServices.In()] int HGlobal);
     }
@@ -47,9 +46,9 @@ namespace FREngine {
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.Guid("100010E9-0000-1056-976E-008048D53AE3")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4304)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBusinessCardsCollection {
-        [global::System.Runtime.InteropServices.DispId(((int)(3)))]
+        [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         global::FREngine.BusinessCard Item([global::System.Runtime.InteropServices.In()] int Index);
@@ -58,23 +57,23 @@ namespace FREngine {
         /// The value comes first and the index second, unlike Item and Remove, which take only the
         /// index.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Insert([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCard Value, [global::System.Runtime.InteropServices.In()] int Index);
         
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Add([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCard Value);
         
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Remove([global::System.Runtime.InteropServices.In()] int Index);
         
-        [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void RemoveAll();
         
-        [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispId(8)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void CopyFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCardsCollection From);
     }
@@ -84,32 +83,32 @@ namespace FREngine {
     /// object only through the interfaces listed. The extern methods have no managed body, and the
     /// runtime forwards each call to the COM object.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.Guid("100020CC-0000-1056-976E-008048D53AE3")]
     public class BusinessCardProcessingParamsClass : IBusinessCardProcessingParams, BusinessCardProcessingParams {
         /// <summary>
         /// The DispIds mirror IBusinessCardProcessingParams one for one. Changing a number here
         /// without changing it there breaks dispatch through one of the two paths.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CopyFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCardProcessingParams From);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SaveToFile([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromFile([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispId(8)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int SaveToMemory();
 
-        [global::System.Runtime.InteropServices.DispId(((int)(9)))]
+        [global::System.Runtime.InteropServices.DispId(9)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromMemory([global::System.Runtime.InteropServices.In()] int HGlobal);
     }
@@ -118,33 +117,33 @@ namespace FREngine {
     /// Creatable wrapper for the business-card collection. Its DispIds 3 to 8 must stay in step
     /// with IBusinessCardsCollection.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.Guid("100020CF-0000-1056-976E-008048D53AE3")]
     public class BusinessCardsCollectionClass : IBusinessCardsCollection, BusinessCardsCollection {
-        [global::System.Runtime.InteropServices.DispId(((int)(3)))]
+        [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::FREngine.BusinessCard Item([global::System.Runtime.InteropServices.In()] int Index);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Insert([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCard Value, [global::System.Runtime.InteropServices.In()] int Index);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Add([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCard Value);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Remove([global::System.Runtime.InteropServices.In()] int Index);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveAll();
 
-        [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispId(8)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CopyFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.BusinessCardsCollection From);
     }
@@ -154,20 +153,20 @@ namespace FREngine {
     /// by DispId. The DispIds matter here, not the declaration order.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("10001044-0000-1056-976E-008048D53AE3")]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface DIScanManagerEvents {
         /// <summary>
         /// PreserveSig keeps the signature exactly as declared, with no HRESULT translation.
         /// CancelScanning is in/out, so whatever value the handler leaves in it is marshaled back
         /// to the event source.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(1)))]
+        [global::System.Runtime.InteropServices.DispId(1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void NewImage([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string scannedImage, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.Out()] ref bool CancelScanning);
         
-        [global::System.Runtime.InteropServices.DispId(((int)(2)))]
+        [global::System.Runtime.InteropServices.DispId(2)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ScanStopped();
     }
@@ -185,8 +184,8 @@ namespace FREngine {
     /// Only one of its two delegate fields is ever set, so the other event reaches this helper as a
     /// no-op.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed class DIScanManagerEvents_SinkHelper : global::FREngine.DIScanManagerEvents {
         
         public global::FREngine.DIScanManagerEvents_NewImageEventHandler m_NewImageDelegate = null;
@@ -389,8 +388,8 @@ namespace FREngine {
     /// Same per-delegate sink pattern as DIScanManagerEvents_SinkHelper, written against
     /// IScanManagerEvents.
     /// </summary>
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed class IScanManagerEvents_SinkHelper : global::FREngine.IScanManagerEvents {
         
         public global::FREngine.IScanManagerEvents_NewImageEventHandler m_NewImageDelegate = null;
@@ -576,28 +575,28 @@ namespace FREngine {
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("100020C4-0000-1056-976E-008048D53AE3")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class FontFormattingDetectionParamsForPageClass : IFontFormattingDetectionParamsForPage, FontFormattingDetectionParamsForPage {
         /// <summary>
         /// CopyFrom takes another object of the same type, FontFormattingDetectionParamsForPage.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(2)))]
+        [global::System.Runtime.InteropServices.DispId(2)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CopyFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.FontFormattingDetectionParamsForPage From);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(3)))]
+        [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SaveToFile([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromFile([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Path);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int SaveToMemory();
 
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void LoadFromMemory([global::System.Runtime.InteropServices.In()] int HGlobal);
     }
@@ -638,10 +637,10 @@ namespace FREngine {
     /// 8, as the business-card collection class.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("10002063-0000-1056-976E-008048D53AE3")]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImport()]
     public class FuzzyStringsCollectionClass : IFuzzyStringsCollection, FuzzyStringsCollection {
-        [global::System.Runtime.InteropServices.DispId(((int)(3)))]
+        [global::System.Runtime.InteropServices.DispId(3)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern global::FREngine.FuzzyString Item([global::System.Runtime.InteropServices.In()] int Index);
@@ -649,23 +648,23 @@ namespace FREngine {
         /// <summary>
         /// The value comes first, then the index.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispId(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispId(4)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Insert([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.FuzzyString Value, [global::System.Runtime.InteropServices.In()] int Index);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(5)))]
+        [global::System.Runtime.InteropServices.DispId(5)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Add([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.FuzzyString Value);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispId(6)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Remove([global::System.Runtime.InteropServices.In()] int Index);
 
-        [global::System.Runtime.InteropServices.DispId(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispId(7)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveAll();
 
-        [global::System.Runtime.InteropServices.DispId(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispId(8)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CopyFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::FREngine.FuzzyStringsCollection From);
     }

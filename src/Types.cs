@@ -6,7 +6,7 @@ namespace FREngine
     /// <summary>
     /// The element members that PageStreamClass and PageStructureClass share.
     /// </summary>
-    [ComImport, Guid("11001126-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("11001126-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IPageElements
     {
         [return: MarshalAs(UnmanagedType.Interface)]
@@ -24,7 +24,7 @@ namespace FREngine
     /// What SaveToMemory returns in the 1100 and 1200 settings: Handle is the raw value that
     /// LoadFromMemory takes.
     /// </summary>
-    [ComImport, Guid("12001102-0000-1056-976E-008048D53AE3"), TypeLibType((short)4304)]
+    [ComImport, Guid("12001102-0000-1056-976E-008048D53AE3"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IHandle
     {
         [DispId(1)]
@@ -75,14 +75,14 @@ namespace FREngine
     /// The scan manager's events as .NET events; the provider advises sinks on the source's
     /// connection point.
     /// </summary>
-    [ComEventInterface(typeof(DIScanManagerEvents), typeof(DIScanManagerEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    [ComEventInterface(typeof(DIScanManagerEvents), typeof(DIScanManagerEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface DIScanManagerEvents_Event
     {
         event DIScanManagerEvents_NewImageEventHandler NewImage;
         event DIScanManagerEvents_ScanStoppedEventHandler ScanStopped;
     }
 
-    [ComEventInterface(typeof(IScanManagerEvents), typeof(IScanManagerEvents_EventProvider)), ComVisible(false), TypeLibType((short)16)]
+    [ComEventInterface(typeof(IScanManagerEvents), typeof(IScanManagerEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IScanManagerEvents_Event
     {
         event IScanManagerEvents_NewImageEventHandler NewImage;
